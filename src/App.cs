@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace WpfApplication1 {
+    public partial class App : Application {
+
+    }
+}
