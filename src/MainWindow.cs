@@ -11,7 +11,8 @@ namespace WpfApplication1 {
         }
 
         void Button_Click(object sender, RoutedEventArgs e) {
-            ((ObservableCollection<dynamic>)this.DataContext).RemoveAt(0);
+            if (((ObservableCollection<dynamic>)this.DataContext).Count > 0)
+                ((ObservableCollection<dynamic>)this.DataContext).RemoveAt(0);
         }
     }
 }
